@@ -1,6 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using System.Collections.Generic;
 using System.Diagnostics;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
@@ -398,7 +397,7 @@ public sealed class AddImporterDefinitionStepReqDto : IMessage<AddImporterDefini
                 Context = other.Context;
             }
         }
-        customFields_.MergeFrom((IDictionary<string, string>)other.customFields_);
+        customFields_.MergeFrom(other.customFields_);
         if (other.grpcClient_ != null)
         {
             if (grpcClient_ == null || other.GrpcClient != "")
