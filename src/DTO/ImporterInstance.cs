@@ -91,7 +91,7 @@ namespace App.Grpc.Protobuf.DynamicDataImporter.v1.DTO {
       }
     }
 
-    /// <summary>Field number for the "sequence_number" field.</summary>
+    /// <summary>Field number for the "sequenceNumber" field.</summary>
     public const int SequenceNumberFieldNumber = 3;
     private static readonly pb::FieldCodec<int?> _single_sequenceNumber_codec = pb::FieldCodec.ForStructWrapper<int>(26);
     private int? sequenceNumber_;
@@ -104,7 +104,7 @@ namespace App.Grpc.Protobuf.DynamicDataImporter.v1.DTO {
       }
     }
 
-    /// <summary>Field number for the "importer_definition_id" field.</summary>
+    /// <summary>Field number for the "importerDefinitionId" field.</summary>
     public const int ImporterDefinitionIdFieldNumber = 4;
     private static readonly pb::FieldCodec<string> _single_importerDefinitionId_codec = pb::FieldCodec.ForClassWrapper<string>(34);
     private string importerDefinitionId_;
@@ -117,7 +117,7 @@ namespace App.Grpc.Protobuf.DynamicDataImporter.v1.DTO {
       }
     }
 
-    /// <summary>Field number for the "current_sequence_step" field.</summary>
+    /// <summary>Field number for the "currentSequenceStep" field.</summary>
     public const int CurrentSequenceStepFieldNumber = 5;
     private static readonly pb::FieldCodec<int?> _single_currentSequenceStep_codec = pb::FieldCodec.ForStructWrapper<int>(42);
     private int? currentSequenceStep_;
@@ -130,7 +130,7 @@ namespace App.Grpc.Protobuf.DynamicDataImporter.v1.DTO {
       }
     }
 
-    /// <summary>Field number for the "current_status" field.</summary>
+    /// <summary>Field number for the "currentStatus" field.</summary>
     public const int CurrentStatusFieldNumber = 6;
     private static readonly pb::FieldCodec<string> _single_currentStatus_codec = pb::FieldCodec.ForClassWrapper<string>(50);
     private string currentStatus_;
@@ -143,7 +143,7 @@ namespace App.Grpc.Protobuf.DynamicDataImporter.v1.DTO {
       }
     }
 
-    /// <summary>Field number for the "expires_date" field.</summary>
+    /// <summary>Field number for the "expiresDate" field.</summary>
     public const int ExpiresDateFieldNumber = 7;
     private global::Google.Protobuf.WellKnownTypes.Timestamp expiresDate_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -181,7 +181,7 @@ namespace App.Grpc.Protobuf.DynamicDataImporter.v1.DTO {
       }
     }
 
-    /// <summary>Field number for the "custom_fields" field.</summary>
+    /// <summary>Field number for the "customFields" field.</summary>
     public const int CustomFieldsFieldNumber = 10;
     private static readonly pbc::MapField<string, string>.Codec _map_customFields_codec
         = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 82);
@@ -192,7 +192,7 @@ namespace App.Grpc.Protobuf.DynamicDataImporter.v1.DTO {
       get { return customFields_; }
     }
 
-    /// <summary>Field number for the "import_source" field.</summary>
+    /// <summary>Field number for the "importSource" field.</summary>
     public const int ImportSourceFieldNumber = 11;
     private static readonly pb::FieldCodec<string> _single_importSource_codec = pb::FieldCodec.ForClassWrapper<string>(90);
     private string importSource_;
@@ -205,7 +205,7 @@ namespace App.Grpc.Protobuf.DynamicDataImporter.v1.DTO {
       }
     }
 
-    /// <summary>Field number for the "target_module" field.</summary>
+    /// <summary>Field number for the "targetModule" field.</summary>
     public const int TargetModuleFieldNumber = 12;
     private static readonly pb::FieldCodec<string> _single_targetModule_codec = pb::FieldCodec.ForClassWrapper<string>(98);
     private string targetModule_;
@@ -218,7 +218,7 @@ namespace App.Grpc.Protobuf.DynamicDataImporter.v1.DTO {
       }
     }
 
-    /// <summary>Field number for the "EntityType" field.</summary>
+    /// <summary>Field number for the "entityType" field.</summary>
     public const int EntityTypeFieldNumber = 13;
     private int entityType_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -756,7 +756,7 @@ namespace App.Grpc.Protobuf.DynamicDataImporter.v1.DTO {
       return new ImporterInstanceListRes(this);
     }
 
-    /// <summary>Field number for the "Items" field.</summary>
+    /// <summary>Field number for the "items" field.</summary>
     public const int ItemsFieldNumber = 1;
     private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.DynamicDataImporter.v1.DTO.ImporterInstanceRes> _repeated_items_codec
         = pb::FieldCodec.ForMessage(10, global::App.Grpc.Protobuf.DynamicDataImporter.v1.DTO.ImporterInstanceRes.Parser);
