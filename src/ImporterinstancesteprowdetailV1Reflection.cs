@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.DynamicDataImporter.v1 {
 
-  /// <summary>Holder for reflection information generated from Api/dynamicdataimporter/v1/importerinstancesteprowdetail-v1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/dynamicdataimporter/v1/importerinstancesteprowdetail-v1.proto</summary>
   public static class ImporterinstancesteprowdetailV1Reflection {
 
     #region Descriptor
-    /// <summary>File descriptor for Api/dynamicdataimporter/v1/importerinstancesteprowdetail-v1.proto</summary>
+    /// <summary>File descriptor for api/dynamicdataimporter/v1/importerinstancesteprowdetail-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Generated service and client code reads this descriptor to resolve the service's methods
       // and message types, so it must stay non-null once the type is initialized.

@@ -7,14 +7,14 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.DynamicDataImporter.v1.DTO {
 
-  /// <summary>Holder for reflection information generated from Api/DynamicDataImporter/v1/importerinstancesteprowdetail-v1-dtos.proto</summary>
+  /// <summary>Holder for reflection information generated from api/dynamicdataimporter/v1/importerinstancesteprowdetail-v1-dtos.proto</summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static class ImporterinstancesteprowdetailV1DtosReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for Api/DynamicDataImporter/v1/importerinstancesteprowdetail-v1-dtos.proto</summary>
+    /// <summary>File descriptor for api/dynamicdataimporter/v1/importerinstancesteprowdetail-v1-dtos.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // This is the value built by the static constructor. If that build throws, every later
       // access fails with TypeInitializationException.

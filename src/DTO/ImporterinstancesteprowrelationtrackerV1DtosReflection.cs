@@ -7,10 +7,10 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.DynamicDataImporter.v1.DTO {
 
-  /// <summary>Holder for reflection information generated from api/dynamicdataimporter/v1/ImporterInstanceStepRowRelationTracker-v1-dtos.proto</summary>
+  /// <summary>Holder for reflection information generated from api/dynamicdataimporter/v1/importerinstancesteprowrelationtracker-v1-dtos.proto</summary>
   public static class ImporterinstancesteprowrelationtrackerV1DtosReflection {
     #region Descriptor
-    /// <summary>File descriptor for api/dynamicdataimporter/v1/ImporterInstanceStepRowRelationTracker-v1-dtos.proto</summary>
+    /// <summary>File descriptor for api/dynamicdataimporter/v1/importerinstancesteprowrelationtracker-v1-dtos.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Message parsers and JSON formatting reach field metadata through this property, so the
       // first use of any message in this file triggers the load.
